@@ -102,6 +102,7 @@ namespace TimeKeeper
 
         private void frm_Slave_SizeChanged(object sender, EventArgs e)
         {
+            if (dbl_Default_Width == 0) return;     // Load 前（自動スケーリング中）は基準サイズ未設定
             dbl_Scale_Factor_Width = this.Width / dbl_Default_Width;
             dbl_Scale_Factor_Height = this.Height / dbl_Default_Height;
 

@@ -194,6 +194,7 @@ namespace TimeKeeper
         /// <param name="e">System parameter.</param>
         private void Main_SizeChanged(object sender, EventArgs e)
         {
+            if (dbl_Default_Width == 0) return;     // Load 前（自動スケーリング中）は基準サイズ未設定
             dbl_Scale_Factor_Width = this.Width / dbl_Default_Width;       // 横
             dbl_Scale_Factor_Height = this.Height / dbl_Default_Height;     // 縦
 
