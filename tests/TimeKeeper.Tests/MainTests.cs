@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TimeKeeper.Tests
 {
-    public class MainTests
+    public partial class MainTests
     {
         private Main main;
 
