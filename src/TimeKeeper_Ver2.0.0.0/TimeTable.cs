@@ -54,8 +54,8 @@ namespace TimeKeeper
                 DirectoryInfo diFolderIndex = Directory.CreateDirectory(AppPath + @"DataBase");
             }
 
-            strPath_XML_TimeTable_Schema = AppPath + @"DataBase\" + "TimeTabel(Schema).xsd";
-            strPath_XML_TimeTable_XML = AppPath + @"DataBase\" + "TimeTabel(XML).xml";
+            strPath_XML_TimeTable_Schema = AppPath + @"DataBase/" + "TimeTabel(Schema).xsd";
+            strPath_XML_TimeTable_XML = AppPath + @"DataBase/" + "TimeTabel(XML).xml";
             if (File.Exists(strPath_XML_TimeTable_Schema) && File.Exists(strPath_XML_TimeTable_XML))
             {
                 dataTable_External_TimeTable.ReadXmlSchema(strPath_XML_TimeTable_Schema);
@@ -523,8 +523,8 @@ namespace TimeKeeper
 
             //ファイルのロード
             System.String AppPath = System.AppDomain.CurrentDomain.BaseDirectory; // アプリケーションのパスを取得
-            strPath_XML_TimeTable_Schema = AppPath + @"DataBase\" + "TimeTabel(Schema).xsd";
-            strPath_XML_TimeTable_XML = AppPath + @"DataBase\" + "TimeTabel(XML).xml";
+            strPath_XML_TimeTable_Schema = AppPath + @"DataBase/" + "TimeTabel(Schema).xsd";
+            strPath_XML_TimeTable_XML = AppPath + @"DataBase/" + "TimeTabel(XML).xml";
             if (!File.Exists(strPath_XML_TimeTable_Schema) || !File.Exists(strPath_XML_TimeTable_XML)) return;
 
             //データテーブルの開放
