@@ -24,6 +24,9 @@ namespace TimeKeeper.Tests
         {
             var thread = new Thread(() =>
             {
+                var answerer = new System.Windows.Forms.Timer { Interval = 50 };
+                answerer.Tick += AnswerDialogs;
+                answerer.Start();
                 foreach (var action in Work.GetConsumingEnumerable())
                 {
                     action();
@@ -86,53 +89,49 @@ namespace TimeKeeper.Tests
             WaitFor(() => false, milliseconds);
         }
 
+        private static readonly List<string> Messages = new List<string>();
+        private static readonly HashSet<Form> Answered = new HashSet<Form>();
+        private static string fileName;
+
         /// <summary>
         /// Runs the action while each modal dialog that opens is read and answered: message boxes are
         /// closed with OK, a file dialog gets the file name (null: cancelled). Returns the messages shown.
         /// </summary>
-        public static List<string> Answering(Action action, string fileName = null)
+        public static List<string> Answering(Action action, string file = null)
         {
-            var messages = new List<string>();
-            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Messages.Clear();
+            fileName = file;
+            action();
+            Pump(300);
+            return new List<string>(Messages);
+        }
+
+        /// <summary>Answers the modal dialogs that are open; a Forms timer on the UI thread calls it all the time.</summary>
+        private static void AnswerDialogs(object sender, EventArgs e)
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && Answered.Add(f)).ToList())
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !known.Contains(f)).ToList())
+                var text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
                 {
-                    known.Add(dialog);
-                    var text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        messages.Add((string)text.GetValue(dialog));
-                        dialog.DialogResult = DialogResult.OK;
-                    }
-                    else if (dialog is TimeTable)
-                    {
-                        messages.Add(dialog.Name);
-                        dialog.DialogResult = DialogResult.Cancel;
-                    }
-                    else if (fileName != null)
-                    {
-                        All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = fileName;
-                        All(dialog).OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
-                    }
-                    else
-                    {
-                        dialog.DialogResult = DialogResult.Cancel;
-                    }
+                    Messages.Add((string)text.GetValue(dialog));
+                    dialog.DialogResult = DialogResult.OK;
                 }
-            };
-            timer.Start();
-            try
-            {
-                action();
-                Pump(300);
+                else if (dialog is TimeTable)
+                {
+                    Messages.Add(dialog.Name);
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+                else if (fileName != null)
+                {
+                    All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = fileName;
+                    All(dialog).OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+                }
+                else
+                {
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
             }
-            finally
-            {
-                timer.Dispose();
-            }
-            return messages;
         }
 
         private static IEnumerable<Control> All(Control root)
