@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,6 +34,8 @@ namespace TimeKeeper.Tests
         private Label Display => Ui.Get<Label>(main, "lbl_Timer_Display");
 
         private NumericUpDown Box(string name) => Ui.Get<NumericUpDown>(main, name);
+
+        private decimal[] TimeBoxes => new[] { Box("numUD_grb01_hour").Value, Box("numUD_grb01_min").Value, Box("numUD_grb01_sec").Value };
 
         private void SetTime(int hour, int min, int sec)
         {
@@ -77,13 +80,13 @@ namespace TimeKeeper.Tests
             Ui.Click(main, "btn_grb01_Memory");
             Ui.Get<ComboBox>(main, "cmb_grb01_Min").SelectedIndex = 8;
             Ui.Click(main, "btn_grb01_ListSet");
-            Assert.Equal(new decimal[] { 2, 0, 0 }, new[] { Box("numUD_grb01_hour").Value, Box("numUD_grb01_min").Value, Box("numUD_grb01_sec").Value });
+            Assert.Equal(new decimal[] { 2, 0, 0 }, TimeBoxes);
 
             Ui.Click(main, "btn_grb01_Reset");
-            Assert.Equal(new decimal[] { 0, 0, 0 }, new[] { Box("numUD_grb01_hour").Value, Box("numUD_grb01_min").Value, Box("numUD_grb01_sec").Value });
+            Assert.Equal(new decimal[] { 0, 0, 0 }, TimeBoxes);
 
             Ui.Click(main, "btn_grb01_Recall");
-            Assert.Equal(new decimal[] { 1, 2, 5 }, new[] { Box("numUD_grb01_hour").Value, Box("numUD_grb01_min").Value, Box("numUD_grb01_sec").Value });
+            Assert.Equal(new decimal[] { 1, 2, 5 }, TimeBoxes);
 
             Ui.Click(main, "btn_grb01_ViewReset");
             Assert.Equal("00:00:00", Display.Text);
@@ -188,7 +191,7 @@ namespace TimeKeeper.Tests
         public void Function_menu_entries_do_their_jobs() => WithMain(() =>
         {
             var menu = Ui.Get<ComboBox>(main, "cmb_grb02_Function");
-            Func<string, System.Collections.Generic.List<string>> run = entry =>
+            Func<string, List<string>> run = entry =>
             {
                 menu.Text = entry;
                 return Ui.Answering(() => Ui.Click(main, "btn_grb02_Function"));

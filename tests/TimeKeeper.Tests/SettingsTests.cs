@@ -63,7 +63,7 @@ namespace TimeKeeper.Tests
 
             Assert.Empty(Ui.Answering(() => Ui.Click(main, "btn_grb02_Import"), file));
             Assert.Equal(new Size(1200, 700), main.Size);
-            Assert.Equal(new decimal[] { 1, 2, 3 }, new[] { Box("numUD_grb01_hour").Value, Box("numUD_grb01_min").Value, Box("numUD_grb01_sec").Value });
+            Assert.Equal(new decimal[] { 1, 2, 3 }, TimeBoxes);
             Assert.Equal(150, Box("numUD_grb02_FontSize_Main").Value);
             Assert.Equal("延長です", Ui.Get<TextBox>(main, "txb_grb05_OverTIme").Text);
             Assert.Equal(10, Box("numUD_grb07_3_R").Value);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
@@ -48,7 +49,7 @@ namespace TimeKeeper.Tests
         }
 
         /// <summary>Shows a tab as the user picks it; returns the messages that it shows.</summary>
-        private System.Collections.Generic.List<string> Tab(int index)
+        private List<string> Tab(int index)
         {
             return Ui.Answering(() => Ui.Get<TabControl>(table, "tabControl1").SelectedIndex = index);
         }
