@@ -11,7 +11,9 @@ namespace TimeKeeper
     {
         private static frm_Slave _frm_SlaveInstance;
 
-        private double dbl_Scale_Factor;
+        private double dbl_Scale_Factor = 1;
+
+        private double dbl_Font_Scale_Factor = 1;     // int_Font_Size_Slave を取得した時のスケール
 
         private double dbl_Scale_Factor_Width;
 
@@ -87,6 +89,7 @@ namespace TimeKeeper
         {
             Console.WriteLine("DeActived");
             int_Font_Size_Slave = Convert.ToInt32(lbl_Timer_Display.Font.Size);
+            dbl_Font_Scale_Factor = dbl_Scale_Factor;
         }
 
         private void frm_Slave_FormClosing(object sender, FormClosingEventArgs e)
@@ -115,7 +118,7 @@ namespace TimeKeeper
                 dbl_Scale_Factor = dbl_Scale_Factor_Height;
             }
 
-            this.lbl_Timer_Display.Font = new Font(this.lbl_Timer_Display.Font.FontFamily, Convert.ToInt32(int_Font_Size_Slave * dbl_Scale_Factor));
+            this.lbl_Timer_Display.Font = new Font(this.lbl_Timer_Display.Font.FontFamily, Convert.ToInt32(int_Font_Size_Slave / dbl_Font_Scale_Factor * dbl_Scale_Factor));
         }
     }
 }

@@ -179,8 +179,17 @@ namespace TimeKeeper.Tests
             Assert.Equal(Color.FromArgb(255, 255, 0).ToArgb(), slave.Label_ForeColor.ToArgb());
             Ui.Click(main, "btn_grb04_Pause");
 
+            var size = slave.Size;
             slave.Size = new Size(slave.Width / 2, slave.Height);
             Assert.True(Ui.WaitFor(() => slave.Label_Font_Size.Size == 100));
+
+            // focus leaves the sub-screen, then it gets its first size back: the font follows the window again
+            main.Activate();
+            Assert.True(Ui.WaitFor(() => Box("numUD_grb02_FontSize_Slave").Value == 100));
+            slave.Activate();
+            Assert.True(Ui.WaitFor(() => Form.ActiveForm == slave));
+            slave.Size = size;
+            Assert.True(Ui.WaitFor(() => slave.Label_Font_Size.Size == 200));
 
             slave.Close();
             main.Activate();
