@@ -228,7 +228,7 @@ namespace TimeKeeper
                 DateTime datetime_Result = list_DateTime.Find(t => DateTime.Now <= t);
                 Console.WriteLine("\tResult:" + datetime_Result.ToString() + "\t基準日 " + DateTime.Now.ToString() + "\tList登録件数 " + list_DateTime.Count.ToString());
                 datm_Next_Event = datetime_Result;
-                if (DateTime.TryParse(datetime_Result.ToString(), out DateTime dtSearch))
+                if (datetime_Result != default(DateTime) && DateTime.TryParse(datetime_Result.ToString(), out DateTime dtSearch))   // Find は該当なしで既定値を返す
                 {
                     txtProgressWindow.Text =
                     DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " 次回イベントリストアップ(済)    " + dtSearch.ToString() + "\r\n" + txtProgressWindow.Text;
@@ -309,7 +309,7 @@ namespace TimeKeeper
 
         private async Task CurrentCell_Find()
         {
-            if (dataGridView1.Rows.Count > 0)
+            if (dataGridView1.Rows.Count > 0 && Timer_Main.Enabled)   // 次回イベント不明で停止した後は表示しない
             {
                 Console.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\t次回イベントのDataGridView行指定（カレントセル移動）");
                 // 次回イベント Index移動

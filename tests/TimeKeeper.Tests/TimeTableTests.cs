@@ -159,14 +159,17 @@ namespace TimeKeeper.Tests
         });
 
         [Fact]
-        public void Event_timer_turns_red_under_thirty_seconds_and_warns_without_future_events() => WithTable(() =>
+        public void Event_timer_turns_red_under_thirty_seconds_stops_after_the_last_event_and_warns_without_future_events() => WithTable(() =>
         {
             Open();
-            Import(Now.AddSeconds(-10), Now.AddSeconds(25));
+            Import(Now.AddSeconds(-10), DateTime.Now.AddSeconds(4));
             Ui.Click(table, "btn_Timer_Start");
             Assert.True(Ui.WaitFor(() => Ui.Get<Label>(table, "lbl_Next_Event_Sec").BackColor == Color.Red));
             Assert.Equal(Color.White, Ui.Get<Label>(table, "lbl_Next_Event_Sec").ForeColor);
-            Ui.Click(table, "btn_Timer_Stop");
+
+            Assert.True(Ui.WaitFor(() => Text("lbl_Next_Event_Sec_Message") == "Event timer stopped", 8000));
+            Assert.Contains("次回イベント不明(DataTable調査処理終了)", Log);
+            Assert.False(Ui.WaitFor(() => Text("txt__EventView_Next_01") != "", 500));
 
             Import(Now.AddHours(-2), Now.AddHours(-1));
             Assert.Contains("以降のイベントが登録されていません。", Ui.Answering(() => Ui.Click(table, "btn_Timer_Start")).Single());
