@@ -738,23 +738,23 @@ namespace TimeKeeper
         private void btn_grb02_Import_Click(object sender, EventArgs e)
         {
             Box_Clear();
-            WebForm_Read_and_Write();
+            Load_SetUp_Data();
         }
 
         /// <summary>
         /// ファイルインポート
         /// </summary>
-        private async void WebForm_Read_and_Write()
+        private async void Load_SetUp_Data()
         {
             //ファイルから読み込む文字列を走査するTextFieldParserオブジェクトを作成
             string var_TextFile_Path = AppDomain.CurrentDomain.BaseDirectory + "SetUp";
-            OpenFileDialog OpenFile_Text_File_Path = new OpenFileDialog();
-            OpenFile_Text_File_Path.InitialDirectory = var_TextFile_Path + "\\";
-            Console.WriteLine(OpenFile_Text_File_Path.InitialDirectory);
-            OpenFile_Text_File_Path.Filter = "TXT(*.txt)|*.txt";
-            OpenFile_Text_File_Path.RestoreDirectory = true;
-            Console.WriteLine(OpenFile_Text_File_Path.FileName);
-            if (OpenFile_Text_File_Path.ShowDialog() == DialogResult.OK)
+            OpenFileDialog OpenFile_Text_File = new OpenFileDialog();
+            OpenFile_Text_File.InitialDirectory = var_TextFile_Path + "\\";
+            Console.WriteLine(OpenFile_Text_File.InitialDirectory);
+            OpenFile_Text_File.Filter = "TXT(*.txt)|*.txt";
+            OpenFile_Text_File.RestoreDirectory = true;
+            Console.WriteLine(OpenFile_Text_File.FileName);
+            if (OpenFile_Text_File.ShowDialog() == DialogResult.OK)
             {
             }
             else
@@ -766,10 +766,10 @@ namespace TimeKeeper
 
             await Task.Delay(1);
 
-            var_TextFile_Path = OpenFile_Text_File_Path.FileName;
-            TextFieldParser txfParser_WebForm_Read_TXT = new TextFieldParser(var_TextFile_Path, Encoding.GetEncoding("Shift_JIS"));
-            txfParser_WebForm_Read_TXT.TextFieldType = FieldType.Delimited;
-            txfParser_WebForm_Read_TXT.SetDelimiters(",");
+            var_TextFile_Path = OpenFile_Text_File.FileName;
+            TextFieldParser txfParser_SetUp_Read_TXT = new TextFieldParser(var_TextFile_Path, Encoding.GetEncoding("Shift_JIS"));
+            txfParser_SetUp_Read_TXT.TextFieldType = FieldType.Delimited;
+            txfParser_SetUp_Read_TXT.SetDelimiters(",");
             int[] int_Item_Select = new int[11];
 
             //CSVを読み込むまで繰り返す
@@ -779,7 +779,7 @@ namespace TimeKeeper
             {
                 for (int int_Over_Round = 0; int_Over_Round <= 9; int_Over_Round++)
                 {
-                    str_Read_Text_Field = txfParser_WebForm_Read_TXT.ReadFields();
+                    str_Read_Text_Field = txfParser_SetUp_Read_TXT.ReadFields();
                     if (str_Read_Text_Field == null)
                     {
                         break;
@@ -975,10 +975,10 @@ namespace TimeKeeper
                     System.IO.Directory.CreateDirectory((AppPath + "SetUp"));
             }
 
-            string saveFileDialog_TXT_File_Path = AppPath + "SetUp" + "\\" + DateTime.Now.ToString("yyMMdd-HHmmss") + "_TimeKeeper_Setup.txt";
-            Console.Write(saveFileDialog_TXT_File_Path);
+            string SetUp_TXT_File_Path = AppPath + "SetUp" + "\\" + DateTime.Now.ToString("yyMMdd-HHmmss") + "_TimeKeeper_Setup.txt";
+            Console.Write(SetUp_TXT_File_Path);
             System.IO.StreamWriter fileCSVwrite =
-                new StreamWriter(saveFileDialog_TXT_File_Path, false, Encoding.UTF8);
+                new StreamWriter(SetUp_TXT_File_Path, false, Encoding.UTF8);
 
             fileCSVwrite.WriteLine("FormPosition," + this.Width.ToString() + "," + this.Height.ToString() + "," + this.Top.ToString() + "," + this.Left.ToString());
             fileCSVwrite.WriteLine(groupBox1.Text + "," + numUD_grb01_hour.Value.ToString() + "," + numUD_grb01_min.Value.ToString() + "," + numUD_grb01_sec.Value.ToString());
@@ -1057,11 +1057,11 @@ namespace TimeKeeper
                 if (decimal_Set_Seconds > 0)
                 {
                     int_Case_Code = 99;
-                    Dictionary<int, int> dcnr = new Dictionary<int, int>();     // 1,2,3,
-                    dcnr.Add(1, int_Bell_1);
-                    dcnr.Add(2, int_Bell_2);
-                    dcnr.Add(3, int_Bell_3);
-                    var sorted = dcnr.OrderBy(pair_Key_Value => pair_Key_Value.Value);
+                    Dictionary<int, int> dic_Bell = new Dictionary<int, int>();     // 1,2,3,
+                    dic_Bell.Add(1, int_Bell_1);
+                    dic_Bell.Add(2, int_Bell_2);
+                    dic_Bell.Add(3, int_Bell_3);
+                    var sorted = dic_Bell.OrderBy(pair_Key_Value => pair_Key_Value.Value);
                     Console.WriteLine("小さい順(OrderBy)に値を点検して行き、合致した時点でbreakする");
                     foreach (var pair_Bell in sorted)
                     {
@@ -1112,13 +1112,13 @@ namespace TimeKeeper
         /// <param name="e">System parameter.</param>
         private void btn_grb04_Slave_Click(object sender, EventArgs e)
         {
-            frm_Slave frmSLv = new frm_Slave();
-            frm_Slave.frm_SlaveInstance = frmSLv;
-            frmSLv.int_Font_Size_Slave = (int)(numUD_grb02_FontSize_Slave.Value);
+            frm_Slave frm_Slave_Open = new frm_Slave();
+            frm_Slave.frm_SlaveInstance = frm_Slave_Open;
+            frm_Slave_Open.int_Font_Size_Slave = (int)(numUD_grb02_FontSize_Slave.Value);
             frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, (float)Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));   // ビジネス・ロジックは入れない
             int_Slave_Active = 1;
-            frmSLv.int_Slave_Active = int_Slave_Active;
-            frmSLv.Show();
+            frm_Slave_Open.int_Slave_Active = int_Slave_Active;
+            frm_Slave_Open.Show();
         }
 
         /// <summary>

@@ -262,9 +262,9 @@ namespace TimeKeeper
                     Console.WriteLine("イベントリストアップ［処理前］" + "\t" + "List件数: " + list_DateTime.Count + "\t" + "元データ: " + drResult.Count());
                     list_DateTime.Clear();                               // リストのクリア
                     list_DateTime = new List<DateTime>();                // リストのインスタンス生成
-                    foreach (DataRow datarow_UnknownList in drResult)    // リスト化処理
+                    foreach (DataRow datarow_TimeTable in drResult)    // リスト化処理
                     {
-                        list_DateTime.Add(DateTime.Parse(datarow_UnknownList[0].ToString()));
+                        list_DateTime.Add(DateTime.Parse(datarow_TimeTable[0].ToString()));
                     }
                     // 【リストアップ処理】Table ➡ List
                     if (list_DateTime.Count > 0)
@@ -547,25 +547,25 @@ namespace TimeKeeper
                 // 日付調整
                 List<DateTime> list_DateAdjust = new List<DateTime>();
                 list_DateAdjust = new List<DateTime>();                                // リストのインスタンス生成               
-                foreach (DataRow datarow_UnknownList in dataTable_External_TimeTable.Rows) // リスト化処理
+                foreach (DataRow datarow_TimeTable in dataTable_External_TimeTable.Rows) // リスト化処理
                 {
-                    list_DateAdjust.Add(DateTime.Parse(datarow_UnknownList[0].ToString()));
+                    list_DateAdjust.Add(DateTime.Parse(datarow_TimeTable[0].ToString()));
                 }
 
                 datm_Oldest_Date = list_DateAdjust.Min();
                 datm_Oldest_Date = DateTime.Parse(datm_Oldest_Date.ToString("yyyy/MM/dd 00:00:00"));
-                var ts_DateAdjus = datm_DateAdjust - datm_Oldest_Date;
+                var ts_DateAdjust = datm_DateAdjust - datm_Oldest_Date;
 
-                txtProgressWindow.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " 日付調整   調整日数 " + ts_DateAdjus.Days.ToString() +
+                txtProgressWindow.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " 日付調整   調整日数 " + ts_DateAdjust.Days.ToString() +
                                          "   調整基準日 " + datm_DateAdjust.ToString("yyyy/MM/dd") +
                                          "   最早日 " + list_DateAdjust.Min().ToString("yyyy/MM/dd") +
                                          "   最遅日 " + list_DateAdjust.Max().ToString("yyyy/MM/dd") + "\r\n" +
                                          txtProgressWindow.Text;
 
-                foreach (DataRow datarow_UnknownList in dataTable_External_TimeTable.Rows)
+                foreach (DataRow datarow_TimeTable in dataTable_External_TimeTable.Rows)
                 {
-                    datarow_UnknownList[0] = DateTime.Parse(datarow_UnknownList[0].ToString())
-                        .AddDays(ts_DateAdjus.Days);
+                    datarow_TimeTable[0] = DateTime.Parse(datarow_TimeTable[0].ToString())
+                        .AddDays(ts_DateAdjust.Days);
                 }
 
                 //ファイル書き込み
