@@ -137,11 +137,11 @@ namespace TimeKeeper
 
             Assembly myAssembly = Assembly.GetExecutingAssembly();
             AssemblyName myAssemblyName = myAssembly.GetName();
-            str_Version = "Product Name:\t" + string.Format("{0}", myAssemblyName.Name)
-                      + "\r\nVersion Name:\t" + string.Format("{0}", myAssemblyName.Version)
-                      + "\r\nAssembly CodeBase:\t" + string.Format("{0}", myAssemblyName.CodeBase)
+            str_Version = "Product Name:\t" + myAssemblyName.Name
+                      + "\r\nVersion Name:\t" + myAssemblyName.Version
+                      + "\r\nAssembly CodeBase:\t" + myAssemblyName.CodeBase
                       + "\r\n\r\nCopyright 2015-" + DateTime.Now.ToString("yyyy") + " Orion Studio All rights reserved.\r\nSupported by Harbor Labs Co.";
-            this.Text = Resources.title + "\t" + string.Format("{0}", myAssemblyName.Version) + "\tPresented by Orion Studio & Harbor Labs Co.";
+            this.Text = Resources.title + "\t" + myAssemblyName.Version + "\tPresented by Orion Studio & Harbor Labs Co.";
         }
 
         /// <summary>
@@ -284,15 +284,6 @@ namespace TimeKeeper
             }
             catch (Exception er)
             {
-                string strError = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")
-                    + " [Error]\r\n"
-                    + er.Message
-                    + "\r\n\r\n[Error Code] (HResult): \r\n"
-                    + er.HResult.ToString()
-                    + "\r\n\r\n[Object] (Source): \r\n"
-                    + er.Source
-                    + "\r\n\r\n[Method] (TargetSite): \r\n"
-                    + er.TargetSite?.ToString();
                 Console.WriteLine(er.Message);
             }
             finally
@@ -321,15 +312,6 @@ namespace TimeKeeper
             }
             catch (Exception er)
             {
-                string strError = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")
-                    + " [Error]\r\n"
-                    + er.Message
-                    + "\r\n\r\n[Error Code] (HResult): \r\n"
-                    + er.HResult.ToString()
-                    + "\r\n\r\n[Object] (Source): \r\n"
-                    + er.Source
-                    + "\r\n\r\n[Method] (TargetSite): \r\n"
-                    + er.TargetSite?.ToString();
                 Console.WriteLine(er.Message);
             }
             finally
@@ -653,7 +635,7 @@ namespace TimeKeeper
 
                     case "サブ画面文字サイズ変更":
                         if (int_Slave_Active == 1)
-                            frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, (float)Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));
+                            frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));
                         break;
 
                     case "タイムテーブル":
@@ -715,7 +697,7 @@ namespace TimeKeeper
         /// <param name="e">System parameter.</param>
         private void numUD_grb02_FontSize_Main_ValueChanged(object sender, EventArgs e)
         {
-            lbl_Timer_Display.Font = new Font(lbl_Timer_Display.Font.FontFamily, (float)Convert.ToInt32(numUD_grb02_FontSize_Main.Value));
+            lbl_Timer_Display.Font = new Font(lbl_Timer_Display.Font.FontFamily, Convert.ToInt32(numUD_grb02_FontSize_Main.Value));
         }
 
         /// <summary>
@@ -725,9 +707,9 @@ namespace TimeKeeper
         /// <param name="e">System parameter.</param>
         private void numUD_grb02_FontSize_Slave_ValueChanged(object sender, EventArgs e)
         {
-            Console.WriteLine("Main" + "\t" + Convert.ToDecimal(numUD_grb02_FontSize_Slave.Value));
+            Console.WriteLine("Main" + "\t" + numUD_grb02_FontSize_Slave.Value);
             if (int_Slave_Active == 1)
-                frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, (float)Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));
+                frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));
         }
 
         /// <summary>
@@ -770,7 +752,6 @@ namespace TimeKeeper
             TextFieldParser txfParser_SetUp_Read_TXT = new TextFieldParser(var_TextFile_Path, Encoding.GetEncoding("Shift_JIS"));
             txfParser_SetUp_Read_TXT.TextFieldType = FieldType.Delimited;
             txfParser_SetUp_Read_TXT.SetDelimiters(",");
-            int[] int_Item_Select = new int[11];
 
             //CSVを読み込むまで繰り返す
             //0-9で固定処理回数
@@ -971,8 +952,7 @@ namespace TimeKeeper
             else
             {
                 // フォルダ作成
-                System.IO.DirectoryInfo diFolderIndex =
-                    System.IO.Directory.CreateDirectory((AppPath + "SetUp"));
+                System.IO.Directory.CreateDirectory(AppPath + "SetUp");
             }
 
             string SetUp_TXT_File_Path = AppPath + "SetUp" + "\\" + DateTime.Now.ToString("yyMMdd-HHmmss") + "_TimeKeeper_Setup.txt";
@@ -1115,7 +1095,7 @@ namespace TimeKeeper
             frm_Slave frm_Slave_Open = new frm_Slave();
             frm_Slave.frm_SlaveInstance = frm_Slave_Open;
             frm_Slave_Open.int_Font_Size_Slave = (int)(numUD_grb02_FontSize_Slave.Value);
-            frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, (float)Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));   // ビジネス・ロジックは入れない
+            frm_Slave.frm_SlaveInstance.Label_Font_Size = new Font(lbl_Timer_Display.Font.FontFamily, Convert.ToInt32(numUD_grb02_FontSize_Slave.Value));   // ビジネス・ロジックは入れない
             int_Slave_Active = 1;
             frm_Slave_Open.int_Slave_Active = int_Slave_Active;
             frm_Slave_Open.Show();

@@ -51,7 +51,7 @@ namespace TimeKeeper
             }
             else
             {
-                DirectoryInfo diFolderIndex = Directory.CreateDirectory(AppPath + @"DataBase");
+                Directory.CreateDirectory(AppPath + @"DataBase");
             }
 
             strPath_XML_TimeTable_Schema = AppPath + @"DataBase/" + "TimeTabel(Schema).xsd";
@@ -371,10 +371,8 @@ namespace TimeKeeper
 
         private async void btn_DGV_Edit_Fix_Click(object sender, EventArgs e)
         {
-            //テンポラリテーブルの生成
-            DataTable dataTable_Temporary = new DataTable();
             //テンポラリテーブルに現在のDataGridView2のデータを格納
-            dataTable_Temporary = (DataTable)dataGridView2.DataSource;
+            DataTable dataTable_Temporary = (DataTable)dataGridView2.DataSource;
             //テンポラリテーブルのWriteXml
             dataTable_Temporary.WriteXml(strPath_XML_TimeTable_XML);
             //テンポラリテーブルの開放
@@ -545,8 +543,7 @@ namespace TimeKeeper
             try
             {
                 // 日付調整
-                List<DateTime> list_DateAdjust = new List<DateTime>();
-                list_DateAdjust = new List<DateTime>();                                // リストのインスタンス生成               
+                List<DateTime> list_DateAdjust = new List<DateTime>();                 // リストのインスタンス生成
                 foreach (DataRow datarow_TimeTable in dataTable_External_TimeTable.Rows) // リスト化処理
                 {
                     list_DateAdjust.Add(DateTime.Parse(datarow_TimeTable[0].ToString()));
