@@ -13,7 +13,6 @@ namespace Microsoft.VisualBasic.FileIO
     public enum FieldType
     {
         Delimited,
-        FixedWidth,
     }
 
     public class TextFieldParser
