@@ -925,6 +925,7 @@ namespace TimeKeeper
             }
             finally
             {
+                txfParser_SetUp_Read_TXT.Close();
             }
         }
 

@@ -2,7 +2,7 @@
 // Microsoft.VisualBasic is not there to run (Debian's Mono ships none). It holds only the members that
 // Main.cs calls and reads a delimited file as the framework's class does for the settings file:
 // a byte-order mark wins over the given encoding, blank lines are skipped, fields are split on the
-// delimiters and trimmed, and the end of the file gives null.
+// delimiters and trimmed, the end of the file gives null, and Close releases the file.
 using System;
 using System.IO;
 using System.Linq;
@@ -45,6 +45,11 @@ namespace Microsoft.VisualBasic.FileIO
             }
             while (line.Trim().Length == 0);
             return line.Split(delimiters, StringSplitOptions.None).Select(field => field.Trim()).ToArray();
+        }
+
+        public void Close()
+        {
+            reader.Close();
         }
     }
 }
