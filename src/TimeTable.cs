@@ -329,7 +329,7 @@ namespace TimeKeeper
                 if (int_RowIndex < dataGridView1.RowCount - 1)
                 {
                     txtProgressWindow.Text =
-                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " 次回イベント開始時刻" + dataGridView1[0, int_RowIndex]?.ToString()
+                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " 次回イベント開始時刻" + dataGridView1[0, int_RowIndex].Value?.ToString()
                                                                  + "   第" + (int_RowIndex + 1) + "項目" + "\r\n" + txtProgressWindow.Text;
                 }
                 else

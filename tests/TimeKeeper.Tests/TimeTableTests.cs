@@ -149,6 +149,7 @@ namespace TimeKeeper.Tests
             Assert.Equal(Now.AddMinutes(-5).ToString("HH:mm:ss"), Text("txt__EventView_Now_01"));
             Assert.Equal("Speaker 1", Text("txt__EventView_Now_03"));
             Assert.Equal(Now.AddMinutes(-20).ToString("HH:mm:ss"), Text("txt__EventView_Pre_01"));
+            Assert.Contains(" 次回イベント開始時刻" + Now.AddMinutes(10) + "   第3項目", Log);
             Assert.True(Ui.WaitFor(() => Text("lbl_Next_Event_Sec").StartsWith("09m") || Text("lbl_Next_Event_Sec").StartsWith("10m")));
             Assert.Equal(Color.Yellow, Ui.Get<Label>(table, "lbl_Next_Event_Sec").ForeColor);
 
