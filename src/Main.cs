@@ -743,6 +743,7 @@ namespace TimeKeeper
             {
                 MessageBox.Show("　ファイルは選択されませんでした。この処理は実施していません。",
                    Resources.title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                OpenFile_Text_File.Dispose();
                 return;
             }
 
@@ -926,6 +927,7 @@ namespace TimeKeeper
             finally
             {
                 txfParser_SetUp_Read_TXT.Close();
+                OpenFile_Text_File.Dispose();
             }
         }
 

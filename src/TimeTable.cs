@@ -618,6 +618,7 @@ namespace TimeKeeper
             {
                 MessageBox.Show("　ファイルは選択されませんでした。この処理は実施していません。",
                     Resources.title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                OpenFileExcel.Dispose();
                 return;
             }
 
@@ -730,6 +731,7 @@ namespace TimeKeeper
             finally
             {
                 Enabled = true;
+                OpenFileExcel.Dispose();
             }
         }
 
