@@ -1114,6 +1114,7 @@ namespace TimeKeeper
             Timer_Main.Stop();
             TimeTable frm_TimeTable_Open = new TimeTable();
             frm_TimeTable_Open.ShowDialog();
+            frm_TimeTable_Open.Dispose();
         }
 
         /// <summary>

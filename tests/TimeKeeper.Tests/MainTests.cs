@@ -213,7 +213,7 @@ namespace TimeKeeper.Tests
             run("サブ画面文字サイズ変更");
             Assert.Equal(90, frm_Slave.frm_SlaveInstance.Label_Font_Size.Size);
 
-            Assert.Equal(new[] { "TimeTable" }, run("タイムテーブル"));
+            Assert.Equal(new[] { "TimeTable", "Disposed" }, run("タイムテーブル"));
 
             SetTime(1, 1, 1);
             Ui.Get<TextBox>(main, "txb_grb05_OverTIme").Text = "超過";

@@ -95,7 +95,8 @@ namespace TimeKeeper.Tests
 
         /// <summary>
         /// Runs the action while each modal dialog that opens is read and answered: message boxes are
-        /// closed with OK, a file dialog gets the file name (null: cancelled). Returns the messages shown.
+        /// closed with OK, a file dialog gets the file name (null: cancelled), the timetable window is
+        /// closed and its disposal noted. Returns the messages shown.
         /// </summary>
         public static List<string> Answering(Action action, string file = null)
         {
@@ -120,6 +121,7 @@ namespace TimeKeeper.Tests
                 else if (dialog is TimeTable)
                 {
                     Messages.Add(dialog.Name);
+                    dialog.Disposed += (_, __) => Messages.Add("Disposed");
                     dialog.DialogResult = DialogResult.Cancel;
                 }
                 else if (fileName != null)
